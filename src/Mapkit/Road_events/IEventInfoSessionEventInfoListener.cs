@@ -1,0 +1,92 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Yandex.Mapkit.Road_events
+{
+    /// <summary>
+	/// <para>Interface providing listeninng to EventInfoSession's events</para>
+	/// </summary>
+	/// <java-name>
+	/// com/yandex/mapkit/road_events/EventInfoSession$EventInfoListener
+	/// </java-name>
+	[global::Android.Runtime.RegisterAttribute("com/yandex/mapkit/road_events/EventInfoSession$EventInfoListener", "", "Com.Yandex.Mapkit.Road_events.IEventInfoSessionEventInfoListenerInvoker")]
+	public partial interface IEventInfoSessionEventInfoListener : global::Java.Interop.IJavaPeerable
+	{
+	}
+
+    /// <summary>
+    /// Wraps a Java object that implements EventInfoListener when one arrives in managed code. No
+    /// Java class is produced for this type.
+    /// </summary>
+    [global::Android.Runtime.RegisterAttribute("com/yandex/mapkit/road_events/EventInfoSession$EventInfoListener", DoNotGenerateAcw=true)]
+	internal class IEventInfoSessionEventInfoListenerInvoker : global::Java.Lang.Object, IEventInfoSessionEventInfoListener
+	{
+
+		/// <summary>
+		/// Global reference to the concrete Java class of the wrapped object. It is released in
+		/// Dispose.
+		/// </summary>
+		IntPtr class_ref;
+
+		static IntPtr java_class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get {
+				return _members;
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get {
+				return class_ref;
+			}
+		}
+
+		protected override global::System.Type ThresholdType {
+			get {
+				return _members.ManagedPeerType;
+			}
+		}
+
+		public static IEventInfoSessionEventInfoListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IEventInfoSessionEventInfoListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			// Rejects handles that do not implement EventInfoListener before the base constructor
+			// takes ownership.
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+				          JNIEnv.GetClassNameFromInstance (handle), "com.yandex.mapkit.road_events.EventInfoSession.EventInfoListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			// Zeroing after deletion keeps a second Dispose from deleting the same global
+			// reference twice.
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IEventInfoSessionEventInfoListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			// The local class reference is valid only in this native frame. It is promoted to a
+			// global reference, and the local one is freed.
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		internal static readonly JniPeerMembers _members = new JniPeerMembers ("com/yandex/mapkit/road_events/EventInfoSession$EventInfoListener", typeof (IEventInfoSessionEventInfoListenerInvoker));
+	}
+}

@@ -1,0 +1,8 @@
+#nullable disable
+
+using System;
+using System.Runtime.InteropServices;
+using Java.Interop;
+
+[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
+internal delegate nint _JniMarshal_PPL_L (nint jnienv, nint klass, nint p0);

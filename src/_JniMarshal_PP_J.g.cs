@@ -1,0 +1,8 @@
+#nullable disable
+
+using System;
+using System.Runtime.InteropServices;
+using Java.Interop;
+
+[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
+internal delegate long _JniMarshal_PP_J (nint jnienv, nint klass);
