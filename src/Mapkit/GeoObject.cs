@@ -41,7 +41,7 @@ namespace Com.Yandex.Mapkit
         protected GeoObject(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         [Register(".ctor", "()V", "")]
-        public GeoObject() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe GeoObject() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A derived type may already have created the Java instance through its own
             // constructor. Returning here keeps a second Java object from being made and bound.
@@ -77,7 +77,7 @@ namespace Com.Yandex.Mapkit
             );
         }
 
-        public virtual IList<string> Aref
+        public virtual unsafe IList<string> Aref
         {
             // Every read calls into Java and builds a new wrapper, so cache the result when
             // reading in a loop.
@@ -107,7 +107,7 @@ namespace Com.Yandex.Mapkit
         /// <summary>
         /// Keys are strings and values are Attribution peers. Each read wraps a fresh Java map.
         /// </summary>
-        public virtual IDictionary<string, Attribution> AttributionMap
+        public virtual unsafe IDictionary<string, Attribution> AttributionMap
         {
             [Register("getAttributionMap", "()Ljava/util/Map;", "GetGetAttributionMapHandler")]
             get => JavaDictionary<string, Attribution>.FromJniHandle(
@@ -136,7 +136,7 @@ namespace Com.Yandex.Mapkit
         /// The null-forgiving operator only silences the compiler. If Java returns null, this can
         /// still be null at run time.
         /// </summary>
-        public virtual global::Com.Yandex.Mapkit.Geometry.BoundingBox BoundingBox
+        public virtual unsafe global::Com.Yandex.Mapkit.Geometry.BoundingBox BoundingBox
         {
             [Register("getBoundingBox", "()Lcom/yandex/mapkit/geometry/BoundingBox;", "GetGetBoundingBoxHandler")]
             get => global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Geometry.BoundingBox>(
@@ -165,7 +165,7 @@ namespace Com.Yandex.Mapkit
         /// The string is copied out of Java on each read. The local reference is released because
         /// ownership is transferred.
         /// </summary>
-        public virtual string DescriptionText
+        public virtual unsafe string DescriptionText
         {
             [Register("getDescriptionText", "()Ljava/lang/String;", "GetGetDescriptionTextHandler")]
             get => JNIEnv.GetString(
@@ -194,7 +194,7 @@ namespace Com.Yandex.Mapkit
         /// Each entry is a Geometry peer. Changes to the returned list go through to the Java list
         /// it wraps.
         /// </summary>
-        public virtual IList<global::Com.Yandex.Mapkit.Geometry.Geometry> Geometry
+        public virtual unsafe IList<global::Com.Yandex.Mapkit.Geometry.Geometry> Geometry
         {
             [Register("getGeometry", "()Ljava/util/List;", "GetGetGeometryHandler")]
             get => JavaList<Com.Yandex.Mapkit.Geometry.Geometry>.FromJniHandle(
@@ -219,7 +219,7 @@ namespace Com.Yandex.Mapkit
             );
         }
 
-        public virtual string Name
+        public virtual unsafe string Name
         {
             [Register("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
             get => JNIEnv.GetString(
@@ -237,7 +237,7 @@ namespace Com.Yandex.Mapkit
         /// Static call on the Java class that needs no instance. It reads the name the Java side
         /// reports for this type.
         /// </summary>
-        public static string NativeName
+        public static unsafe string NativeName
         {
             [Register("getNativeName", "()Ljava/lang/String;", "")]
             get => JNIEnv.GetString(

@@ -34,7 +34,7 @@ namespace Com.Yandex.Mapkit
         protected GeoObjectCollection(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         [Register(".ctor", "()V", "")]
-        public GeoObjectCollection() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe GeoObjectCollection() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips making the object when a subclass constructor has already bound a Java
             // instance.
@@ -69,7 +69,7 @@ namespace Com.Yandex.Mapkit
             );
         }
 
-        public virtual global::Com.Yandex.Mapkit.Geometry.BoundingBox BoundingBox
+        public virtual unsafe global::Com.Yandex.Mapkit.Geometry.BoundingBox BoundingBox
         {
             // The result may still be null at run time, despite the null-forgiving operator.
             [Register("getBoundingBox", "()Lcom/yandex/mapkit/geometry/BoundingBox;", "GetGetBoundingBoxHandler")]
@@ -98,7 +98,7 @@ namespace Com.Yandex.Mapkit
             );
         }
 
-        public virtual IList<Item> Children
+        public virtual unsafe IList<Item> Children
         {
             // Each element is an Item, which holds either a single object or a nested collection.
             // Walking a tree therefore means reading Obj or Collection on each item.
@@ -117,7 +117,7 @@ namespace Com.Yandex.Mapkit
         /// <summary>
         /// Reads the Java-side static native name. Every read makes a JNI call.
         /// </summary>
-        public static string NativeName
+        public static unsafe string NativeName
         {
             [Register("getNativeName", "()Ljava/lang/String;", "")]
             get => JNIEnv.GetString(
@@ -173,7 +173,7 @@ namespace Com.Yandex.Mapkit
             protected Item(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
             [Register(".ctor", "()V", "")]
-            public Item() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe Item() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // Stops a second Java Item from being made when a subclass has already set the
                 // handle.
@@ -205,7 +205,7 @@ namespace Com.Yandex.Mapkit
                 );
             }
 
-            public virtual global::Com.Yandex.Mapkit.GeoObjectCollection Collection
+            public virtual unsafe global::Com.Yandex.Mapkit.GeoObjectCollection Collection
             {
                 // Which of Collection or Obj holds a value is decided by the Java object. This
                 // code does not check it.
@@ -232,7 +232,7 @@ namespace Com.Yandex.Mapkit
                 );
             }
 
-            public virtual global::Com.Yandex.Mapkit.GeoObject Obj
+            public virtual unsafe global::Com.Yandex.Mapkit.GeoObject Obj
             {
                 [Register("getObj", "()Lcom/yandex/mapkit/GeoObject;", "GetGetObjHandler")]
                 get => global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.GeoObject>(

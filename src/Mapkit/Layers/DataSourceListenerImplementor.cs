@@ -35,7 +35,7 @@ namespace Com.Yandex.Mapkit.Layers {
 		public global::System.EventHandler<DataSourceEventArgs>? Handler;
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1854:Prefer the 'IDictionary.TryGetValue(TKey, out TValue)' method", Justification = "Dictionary lookup and addition is atomic")]
-		public IDataSourceListenerImplementor (object sender)
+		public unsafe IDataSourceListenerImplementor (object sender)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";

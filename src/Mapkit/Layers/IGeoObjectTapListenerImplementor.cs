@@ -16,7 +16,7 @@ namespace Com.Yandex.Mapkit.Layers {
 		/// </summary>
 		object sender;
 
-		public IGeoObjectTapListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IGeoObjectTapListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the peer is already bound, for example when the object is
 			// built from Java, so no second Java instance is made.

@@ -16,7 +16,7 @@ namespace Com.Yandex.Mapkit.Layers {
 		/// <summary>
 		/// Base gets a zero handle so the Java peer is created below, only when none is bound yet.
 		/// </summary>
-		public ILayerLoadedListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ILayerLoadedListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

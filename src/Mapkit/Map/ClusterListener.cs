@@ -9,7 +9,7 @@ namespace Com.Yandex.Mapkit.Map {
 	/// </summary>
 	/// <java-name>com/yandex/mapkit/map/ClusterListener</java-name>
 	[Register ("com/yandex/mapkit/map/ClusterListener", DoNotGenerateAcw=true)]
-	public interface IClusterListener : global::Java.Interop.IJavaPeerable {
+	public interface IClusterListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		/// <java-name>
 		/// onClusterAdded

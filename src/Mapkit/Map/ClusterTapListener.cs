@@ -9,7 +9,7 @@ namespace Com.Yandex.Mapkit.Map {
 	/// </summary>
 	/// <java-name>com/yandex/mapkit/map/ClusterTapListener</java-name>
 	[Register ("com/yandex/mapkit/map/ClusterTapListener", DoNotGenerateAcw=true)]
-	public interface IClusterTapListener : global::Java.Interop.IJavaPeerable {
+	public interface IClusterTapListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		/// <summary>
 		/// <para>Callback method for cluster tapping events.</para>

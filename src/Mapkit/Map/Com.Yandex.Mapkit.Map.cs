@@ -121,7 +121,7 @@ namespace Com.Yandex.Mapkit.Map {
 		/// derived path already bound a Java peer; in that case creating a second Java instance is
 		/// skipped and sender stays unset.
 		/// </summary>
-		public IMapLoadedListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IMapLoadedListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -12,7 +12,7 @@ namespace Com.Yandex.Mapkit.Map {
 	/// </summary>
 	/// <java-name>com/yandex/mapkit/map/CompositeIcon</java-name>
 	[Register ("com/yandex/mapkit/map/CompositeIcon", DoNotGenerateAcw=true)]
-	public interface ICompositeIcon : global::Java.Interop.IJavaPeerable {
+	public interface ICompositeIcon : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		/// <java-name>
 		/// isValid

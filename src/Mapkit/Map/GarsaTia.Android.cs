@@ -19,7 +19,7 @@ namespace Com.Yandex.Mapkit.Map
 		/// <para>Left bottom – left bottom corner of visible rectangle</para>
 		/// </summary>
 		/// <altmember cref="Com.Yandex.Mapkit.Geometry.Point"/>
-		public virtual global::Com.Yandex.Mapkit.Geometry.Point BottomLeft {
+		public virtual unsafe global::Com.Yandex.Mapkit.Geometry.Point BottomLeft {
 			// Each read asks Java for the corner afresh and wraps the returned local reference, so
 			// two reads may yield different managed wrappers for the same Java point.
 			[Register ("getBottomLeft", "()Lcom/yandex/mapkit/geometry/Point;", "GetGetBottomLeftHandler")]
@@ -30,7 +30,7 @@ namespace Com.Yandex.Mapkit.Map
 		/// <para>Right bottom – right bottom corner of visible rectangle</para>
 		/// </summary>
 		/// <altmember cref="Com.Yandex.Mapkit.Geometry.Point"/>
-		public virtual global::Com.Yandex.Mapkit.Geometry.Point BottomRight {
+		public virtual unsafe global::Com.Yandex.Mapkit.Geometry.Point BottomRight {
 			[Register ("getBottomRight", "()Lcom/yandex/mapkit/geometry/Point;", "GetGetBottomRightHandler")]
 			get { return global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Geometry.Point> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getBottomRight.()Lcom/yandex/mapkit/geometry/Point;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}
@@ -142,7 +142,7 @@ namespace Com.Yandex.Mapkit.Map
 		/// <para>Left top – left top corner of visible rectangle</para>
 		/// </summary>
 		/// <altmember cref="Com.Yandex.Mapkit.Geometry.Point"/>
-		public virtual global::Com.Yandex.Mapkit.Geometry.Point TopLeft {
+		public virtual unsafe global::Com.Yandex.Mapkit.Geometry.Point TopLeft {
 			[Register ("getTopLeft", "()Lcom/yandex/mapkit/geometry/Point;", "GetGetTopLeftHandler")]
 			get { return global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Geometry.Point> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTopLeft.()Lcom/yandex/mapkit/geometry/Point;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}
@@ -167,7 +167,7 @@ namespace Com.Yandex.Mapkit.Map
 		/// <para>Right top – right top corner of visible rectangle</para>
 		/// </summary>
 		/// <altmember cref="Com.Yandex.Mapkit.Geometry.Point"/>
-		public virtual global::Com.Yandex.Mapkit.Geometry.Point TopRight {
+		public virtual unsafe global::Com.Yandex.Mapkit.Geometry.Point TopRight {
 			[Register ("getTopRight", "()Lcom/yandex/mapkit/geometry/Point;", "GetGetTopRightHandler")]
 			get { return global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Geometry.Point> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTopRight.()Lcom/yandex/mapkit/geometry/Point;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}

@@ -6,14 +6,9 @@ using Android.Runtime;
 using Com.Yandex.Mapkit;
 using Com.Yandex.Mapkit.Layers;
 using Com.Yandex.Mapkit.Images;
-using Com.Yandex.Mapkit.Clustered;
-using Com.Yandex.Mapkit.Bookmarks;
-using Com.Yandex.Mapkit.Places.Panorama;
-using Com.Yandex.Mapkit.Transport.MasstransitLayer;
 using Com.Yandex.Runtime.Image;
 using Com.Yandex.Mapkit.Map;
 using Com.Yandex.Mapkit.Geometry;
-using Com.Yandex.Mapkit.Layers.Internal;
 using Java.Interop;
 
 

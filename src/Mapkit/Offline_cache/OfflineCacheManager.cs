@@ -207,7 +207,7 @@ namespace Com.Yandex.Mapkit.Offline_cache
 
 			object sender;
 
-			public IClearListenerImplementor (object sender)
+			public unsafe IClearListenerImplementor (object sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -422,7 +422,7 @@ namespace Com.Yandex.Mapkit.Offline_cache
 
 			object sender;
 
-			public IErrorListenerImplementor (object sender)
+			public unsafe IErrorListenerImplementor (object sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -570,7 +570,7 @@ namespace Com.Yandex.Mapkit.Offline_cache
 			/// Same construction rules as the other implementors: the Java object is created only
 			/// when no handle exists yet.
 			/// </summary>
-			public IPathGetterListenerImplementor (object sender)
+			public unsafe IPathGetterListenerImplementor (object sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -720,7 +720,7 @@ namespace Com.Yandex.Mapkit.Offline_cache
 			/// <summary>
 			/// The sender is set only on the path that creates the Java object.
 			/// </summary>
-			public IPathSetterListenerImplementor (object sender)
+			public unsafe IPathSetterListenerImplementor (object sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -865,7 +865,7 @@ namespace Com.Yandex.Mapkit.Offline_cache
 			/// <summary>
 			/// Handlers invoked through a Java-created peer receive a null sender.
 			/// </summary>
-			public ISizeListenerImplementor (object sender)
+			public unsafe ISizeListenerImplementor (object sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)

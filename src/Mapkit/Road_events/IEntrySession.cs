@@ -11,7 +11,7 @@ namespace Com.Yandex.Mapkit.Road_events
 	/// com/yandex/mapkit/road_events/EntrySession
 	/// </java-name>
 	[global::Android.Runtime.RegisterAttribute("com/yandex/mapkit/road_events/EntrySession", "", "Com.Yandex.Mapkit.Road_events.IEntrySessionInvoker")]
-	public partial interface IEntrySession : global::Java.Lang.IAutoCloseable
+	public partial interface IEntrySession : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 		/// <summary>
 		/// <para>Wait for callback on EntrySession.EntryListener. Retry entry along with EntryListener.</para>

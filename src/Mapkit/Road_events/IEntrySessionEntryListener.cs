@@ -11,7 +11,7 @@ namespace Com.Yandex.Mapkit.Road_events
 	/// com/yandex/mapkit/road_events/EntrySession$EntryListener
 	/// </java-name>
 	[global::Android.Runtime.RegisterAttribute("com/yandex/mapkit/road_events/EntrySession$EntryListener", "", "Com.Yandex.Mapkit.Road_events.IEntrySessionEntryListenerInvoker")]
-	public partial interface IEntrySessionEntryListener : global::Java.Interop.IJavaPeerable
+	public partial interface IEntrySessionEntryListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 	}
 

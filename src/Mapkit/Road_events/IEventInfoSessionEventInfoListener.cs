@@ -11,7 +11,7 @@ namespace Com.Yandex.Mapkit.Road_events
 	/// com/yandex/mapkit/road_events/EventInfoSession$EventInfoListener
 	/// </java-name>
 	[global::Android.Runtime.RegisterAttribute("com/yandex/mapkit/road_events/EventInfoSession$EventInfoListener", "", "Com.Yandex.Mapkit.Road_events.IEventInfoSessionEventInfoListenerInvoker")]
-	public partial interface IEventInfoSessionEventInfoListener : global::Java.Interop.IJavaPeerable
+	public partial interface IEventInfoSessionEventInfoListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 	}
 

@@ -11,7 +11,7 @@ namespace Com.Yandex.Mapkit.Road_events
 	/// com/yandex/mapkit/road_events/FeedSession
 	/// </java-name>
 	[global::Android.Runtime.RegisterAttribute("com/yandex/mapkit/road_events/FeedSession", "", "Com.Yandex.Mapkit.Road_events.IFeedSessionInvoker")]
-	public partial interface IFeedSession : global::Java.Lang.IAutoCloseable
+	public partial interface IFeedSession : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 		/// <summary>
 		/// <para>Wait for callback on FeedSession.FeedListener. Fetch feeds for next page.</para>

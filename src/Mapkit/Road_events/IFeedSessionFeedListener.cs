@@ -11,7 +11,7 @@ namespace Com.Yandex.Mapkit.Road_events
 	/// com/yandex/mapkit/road_events/FeedSession$FeedListener
 	/// </java-name>
 	[global::Android.Runtime.RegisterAttribute("com/yandex/mapkit/road_events/FeedSession$FeedListener", "", "Com.Yandex.Mapkit.Road_events.IFeedSessionFeedListenerInvoker")]
-	public partial interface IFeedSessionFeedListener : global::Java.Interop.IJavaPeerable
+	public partial interface IFeedSessionFeedListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 	}
 

@@ -11,7 +11,7 @@ namespace Com.Yandex.Mapkit.Road_events
 	/// com/yandex/mapkit/road_events/RoadEventSession$RoadEventListener
 	/// </java-name>
 	[global::Android.Runtime.RegisterAttribute("com/yandex/mapkit/road_events/RoadEventSession$RoadEventListener", "", "Com.Yandex.Mapkit.Road_events.IRoadEventSessionRoadEventListenerInvoker")]
-	public partial interface IRoadEventSessionRoadEventListener : global::Java.Interop.IJavaPeerable
+	public partial interface IRoadEventSessionRoadEventListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 	}
 

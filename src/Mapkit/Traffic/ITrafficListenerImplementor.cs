@@ -20,7 +20,7 @@ namespace Com.Yandex.Mapkit.Traffic
         /// The base call passes a zero handle so this constructor creates the Java instance itself;
         /// if a handle is already set, the Java side built this peer and nothing more is done.
         /// </summary>
-        public ITrafficListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ITrafficListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
             {

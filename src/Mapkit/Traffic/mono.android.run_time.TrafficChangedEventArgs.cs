@@ -10,7 +10,7 @@ using Com.Yandex.Mapkit.Map;
 using Java.Util.Concurrent;
 namespace Com.Yandex.Mapkit.Traffic {
 	[global::Android.Runtime.Register ("com/yandex/mapkit/traffic/TrafficListener", DoNotGenerateAcw=true)]
-	public partial interface ITrafficListener : global::Java.Interop.IJavaPeerable {
+	public partial interface ITrafficListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.traffic']/interface[@name='TrafficListener']/method[@name='onTrafficChanged' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.traffic.TrafficLevel']]"
 		[global::Android.Runtime.Register ("onTrafficChanged", "(Lcom/yandex/mapkit/traffic/TrafficLevel;)V", "GetOnTrafficChanged_Lcom_yandex_mapkit_traffic_TrafficLevel_Handler:Com.Yandex.Mapkit.Traffic.ITrafficListenerInvoker, GarsaTia.Android")]
 		void OnTrafficChanged (global::Com.Yandex.Mapkit.Traffic.TrafficLevel p0);

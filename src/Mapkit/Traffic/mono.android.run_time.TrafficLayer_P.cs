@@ -11,11 +11,16 @@ using Java.Util.Concurrent;
 namespace Com.Yandex.Mapkit.Traffic {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.traffic']/interface[@name='TrafficLayer']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/traffic/TrafficLayer", DoNotGenerateAcw=true)]
-	public partial interface ITrafficLayer : global::Com.Yandex.Mapkit.IValidatable {
+	public partial interface ITrafficLayer : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.traffic']/interface[@name='TrafficLayer']/method[@name='addTrafficListener' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.traffic.TrafficListener']]"
 		[global::Android.Runtime.Register ("addTrafficListener", "(Lcom/yandex/mapkit/traffic/TrafficListener;)V", "GetAddTrafficListener_Lcom_yandex_mapkit_traffic_TrafficListener_Handler:Com.Yandex.Mapkit.Traffic.ITrafficLayerInvoker, GarsaTia.Android")]
 		void AddTrafficListener (global::Com.Yandex.Mapkit.Traffic.ITrafficListener p0);
+
+		bool IsValid {
+			[global::Android.Runtime.Register ("isValid", "()Z", "GetIsValidHandler:Com.Yandex.Mapkit.Traffic.ITrafficLayerInvoker, GarsaTia.Android")]
+			get;
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.traffic']/interface[@name='TrafficLayer']/method[@name='removeTrafficListener' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.traffic.TrafficListener']]"
 		[global::Android.Runtime.Register ("removeTrafficListener", "(Lcom/yandex/mapkit/traffic/TrafficListener;)V", "GetRemoveTrafficListener_Lcom_yandex_mapkit_traffic_TrafficListener_Handler:Com.Yandex.Mapkit.Traffic.ITrafficLayerInvoker, GarsaTia.Android")]

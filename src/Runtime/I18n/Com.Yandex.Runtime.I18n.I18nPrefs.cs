@@ -1,4 +1,5 @@
 using Android.Runtime;
+using Java.Interop;
 using Com.Yandex.Runtime.I18n;
 using System;
 

@@ -8,7 +8,7 @@ namespace Com.Yandex.Runtime.Internal
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.runtime.internal']/class[@name='LocalErrorBinding']"
     [global::Android.Runtime.Register("com/yandex/runtime/internal/LocalErrorBinding", DoNotGenerateAcw = true)]
-    public class LocalErrorBinding : global::Com.Yandex.Runtime.ErrorBinding, global::Com.Yandex.Runtime.ILocalError
+    public class LocalErrorBinding : global::Com.Yandex.Runtime.Internal.ErrorBinding, global::Com.Yandex.Runtime.ILocalError
     {
 
         internal static new IntPtr class_ref

@@ -55,7 +55,7 @@ namespace Com.Yandex.Runtime.Sensors.Internal
 	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.runtime.sensors.internal']/class[@name='AccelerometerUncalibratedSubscription']"
 	[global::Android.Runtime.RegisterAttribute ("com/yandex/runtime/sensors/internal/AccelerometerUncalibratedSubscription", DoNotGenerateAcw=true)]
-	public class AccelerometerUncalibratedSubscription : global::Java.Lang.Object, global::Com.Yandex.Runtime.Sensors.ISensorDataConsumer {
+	public class AccelerometerUncalibratedSubscription : global::Java.Lang.Object, global::Com.Yandex.Runtime.Sensors.Internal.ISensorDataConsumer {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/runtime/sensors/internal/AccelerometerUncalibratedSubscription", typeof (AccelerometerUncalibratedSubscription));
 
 		internal static IntPtr class_ref {

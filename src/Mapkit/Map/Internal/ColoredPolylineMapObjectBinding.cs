@@ -5,7 +5,7 @@ using System;
 namespace Com.Yandex.Mapkit.Map.Internal
 {
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/internal/ColoredPolylineMapObjectBinding", DoNotGenerateAcw=true)]
-	public partial class ColoredPolylineMapObjectBinding : global::Com.Yandex.Mapkit.Map.MapObjectBinding, global::Com.Yandex.Mapkit.Map.IColoredPolylineMapObject
+	public partial class ColoredPolylineMapObjectBinding : global::Com.Yandex.Mapkit.Map.Internal.MapObjectBinding, global::Com.Yandex.Mapkit.Map.IColoredPolylineMapObject
 	{
 		/// <summary>
 		/// Peer metadata for the Java class named here. Every method lookup below resolves against

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Yandex.Mapkit.Map.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.map.internal']/class[@name='AnimatedIconBinding']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/internal/AnimatedIconBinding", DoNotGenerateAcw=true)]
-	public class AnimatedIconBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.Internal.IAnimatedIcon {
+	public class AnimatedIconBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.IAnimatedIcon {
 
 		/// <summary>
 		/// Descriptor for the Java AnimatedIconBinding class; all instance calls below are virtual

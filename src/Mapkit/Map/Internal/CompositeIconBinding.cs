@@ -11,7 +11,7 @@ namespace Com.Yandex.Mapkit.Map.Internal {
 	/// already exists in the bound library.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/internal/CompositeIconBinding", DoNotGenerateAcw=true)]
-	public class CompositeIconBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.Internal.ICompositeIcon {
+	public class CompositeIconBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.ICompositeIcon {
 		/// <summary>
 		/// One shared peer-members table serves every instance; the JNI class name must match the
 		/// Register attribute above or method lookups resolve against the wrong class.

@@ -12,7 +12,7 @@ namespace Com.Yandex.Mapkit.Map.Internal
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.map.internal']/class[@name='MapWindowBinding']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/internal/MapWindowBinding", DoNotGenerateAcw=true)]
-	public class MapWindowBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.Internal.IMapWindow {
+	public class MapWindowBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.IMapWindow {
 		static Delegate cb_getFocusPoint_GetFocusPoint_Lcom_yandex_mapkit_ScreenPoint_;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.yandex.mapkit.map.internal']/class[@name='MapWindowBinding']/field[@name='sizeChangedListenerSubscription']"

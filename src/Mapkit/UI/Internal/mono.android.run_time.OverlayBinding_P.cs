@@ -14,7 +14,7 @@ namespace Com.Yandex.Mapkit.UI.Internal {
 	/// exist in the native toolkit.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/yandex/mapkit/ui/internal/OverlayBinding", DoNotGenerateAcw=true)]
-	public class OverlayBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.UI.Internal.IOverlay {
+	public class OverlayBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.UI.IOverlay {
 		/// <summary>
 		/// Every JNI lookup in this class goes through this cache. The Java name and managed type
 		/// must match the Register attribute above, or method and field resolution fails at run

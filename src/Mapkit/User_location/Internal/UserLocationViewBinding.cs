@@ -21,7 +21,7 @@ namespace Com.Yandex.Mapkit.User_location.Internal
 	/// com/yandex/mapkit/user_location/internal/UserLocationViewBinding
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/yandex/mapkit/user_location/internal/UserLocationViewBinding", DoNotGenerateAcw=true)]
-	public class UserLocationViewBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.User_location.Internal.IUserLocationView {
+	public class UserLocationViewBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.User_location.IUserLocationView {
 
 		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -323,7 +323,7 @@ namespace Com.Yandex.Mapkit.Uri {
 		/// <summary>
 		/// A static call with no instance, so it works before any UriObjectMetadata is created.
 		/// </summary>
-		public static string NativeName {
+		public static unsafe string NativeName {
 			[Register ("getNativeName", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getNativeName.()Ljava/lang/String;";

@@ -9,7 +9,7 @@ namespace Com.Yandex.Runtime.I18n.Internal;
 /// is generated, so the Java type must already exist in the bound library.
 /// </summary>
 [global::Android.Runtime.RegisterAttribute("com/yandex/runtime/i18n/internal/I18nManagerBinding", DoNotGenerateAcw=true)]
-public class I18nManagerBinding : global::Java.Lang.Object, global::Com.Yandex.Runtime.I18n.Internal.II18nManager
+public class I18nManagerBinding : global::Java.Lang.Object, global::Com.Yandex.Runtime.I18n.II18nManager
 {
     /// <summary>
     /// One shared member cache per class; every method id below is looked up through it by name

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Yandex.Runtime.Sensors.Internal.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.runtime.sensors.internal.internal']/class[@name='GnssMeasurementsEventsNativeListenerBinding']"
 	[global::Android.Runtime.Register ("com/yandex/runtime/sensors/internal/internal/GnssMeasurementsEventsNativeListenerBinding", DoNotGenerateAcw=true)]
-	public class GnssMeasurementsEventsNativeListenerBinding : global::Java.Lang.Object, global::Com.Yandex.Runtime.Sensors.Internal.Internal.IGnssMeasurementsEventsNativeListener {
+	public class GnssMeasurementsEventsNativeListenerBinding : global::Java.Lang.Object, global::Com.Yandex.Runtime.Sensors.Internal.IGnssMeasurementsEventsNativeListener {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.runtime.sensors.internal.internal']/class[@name='GnssMeasurementsEventsNativeListenerBinding']/method[@name='onGnssMeasurementsEvent' and count(parameter)=1 and parameter[1][@type='com.yandex.runtime.sensors.internal.GnssMeasurementsEvent']]"
 		[global::Android.Runtime.Register ("onGnssMeasurementsEvent", "(Lcom/yandex/runtime/sensors/internal/GnssMeasurementsEvent;)V", "GetOnGnssMeasurementsEvent_Lcom_yandex_runtime_sensors_internal_GnssMeasurementsEvent_Handler")]

@@ -1,0 +1,38 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Yandex.Mapkit.Location;
+
+// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.location']/class[@name='LocationError']"
+[global::Android.Runtime.Register ("com/yandex/mapkit/location/LocationError", DoNotGenerateAcw=true)]
+public class LocationError : global::Java.Lang.Object {
+
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/mapkit/location/LocationError", typeof (LocationError));
+
+	internal static IntPtr class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	protected LocationError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+}

@@ -1,0 +1,50 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Yandex.Mapkit.Map
+{
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.map']/enum[@name='CameraUpdateReason']"
+    [global::Android.Runtime.Register ("com/yandex/mapkit/map/CameraUpdateReason", DoNotGenerateAcw=true)]
+    public sealed class CameraUpdateReason : global::Java.Lang.Enum
+    {
+        static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/yandex/mapkit/map/CameraUpdateReason", typeof (CameraUpdateReason));
+
+        internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+        internal CameraUpdateReason (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.yandex.mapkit.map']/enum[@name='CameraUpdateReason']/enum-constant[@name='APPLICATION']"
+        [Register ("APPLICATION")]
+        public static global::Com.Yandex.Mapkit.Map.CameraUpdateReason Application {
+            get {
+                const string __id = "APPLICATION.Lcom/yandex/mapkit/map/CameraUpdateReason;";
+                var __v = _members.StaticFields.GetObjectValue (__id);
+                return global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Map.CameraUpdateReason> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+            }
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.yandex.mapkit.map']/enum[@name='CameraUpdateReason']/enum-constant[@name='GESTURES']"
+        [Register ("GESTURES")]
+        public static global::Com.Yandex.Mapkit.Map.CameraUpdateReason Gestures {
+            get {
+                const string __id = "GESTURES.Lcom/yandex/mapkit/map/CameraUpdateReason;";
+                var __v = _members.StaticFields.GetObjectValue (__id);
+                return global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Map.CameraUpdateReason> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+            }
+        }
+    }
+}
