@@ -15,8 +15,9 @@ var mapWindow = Java.Lang.Object.GetObject<IMapWindow> (JavaHost.NewObject ("com
 // The app's part.
 mapKit.OnStart ();
 var map = mapWindow.Map!;
-map.Move (new CameraPosition (new Point (55.75, 37.62), 14f, 0f, 30f));
-Console.WriteLine ($"camera target back from Java: {map.CameraPosition.GetTarget ().Latitude}, {map.CameraPosition.GetTarget ().Longitude}; zoom {map.CameraPosition.GetZoom ()}");
+var position = new CameraPosition (new Point (55.75, 37.62), 14f, 0f, 30f);
+map.Move (position);
+Console.WriteLine ($"camera position read back from Java: {position.GetTarget ().Latitude}, {position.GetTarget ().Longitude}, zoom {position.GetZoom ()}, tilt {position.GetTilt ()}");
 
 var objects = map.MapObjects!;
 var placemark = objects.AddPlacemark (new Point (55.751, 37.618))!;

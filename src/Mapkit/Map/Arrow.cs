@@ -7,59 +7,59 @@ namespace Com.Yandex.Mapkit.Map {
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/Arrow", DoNotGenerateAcw=true)]
 	public partial interface IArrow : global::Android.Runtime.IJavaObject {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Arrow']/method[@name='getFillColor' and count(parameter)=0]"
-		[Register ("getFillColor", "()I", "GetGetFillColorHandler")]
+		[Register ("getFillColor", "()I", "GetGetFillColorHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")]
 		int FillColor {
-			[Register ("getFillColor", "()I", "GetGetFillColorHandler")] get;
-			[Register ("setFillColor", "(I)V", "GetSetFillColor_IHandler")] set;
+			[Register ("getFillColor", "()I", "GetGetFillColorHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] get;
+			[Register ("setFillColor", "(I)V", "GetSetFillColor_IHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] set;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Arrow']/method[@name='isValid' and count(parameter)=0]"
-		[Register ("isValid", "()Z", "GetIsValidHandler")]
+		[Register ("isValid", "()Z", "GetIsValidHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")]
 		bool IsValid {
 			// Read-only; there is no setter on the Java side.
-			[Register ("isValid", "()Z", "GetIsValidHandler")] get;
+			[Register ("isValid", "()Z", "GetIsValidHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Arrow']/method[@name='getLength' and count(parameter)=0]"
-		[Register ("getLength", "()F", "GetGetLengthHandler")]
+		[Register ("getLength", "()F", "GetGetLengthHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")]
 		float Length {
-			[Register ("getLength", "()F", "GetGetLengthHandler")] get;
-			[Register ("setLength", "(F)V", "GetSetLength_FHandler")] set;
+			[Register ("getLength", "()F", "GetGetLengthHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] get;
+			[Register ("setLength", "(F)V", "GetSetLength_FHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] set;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Arrow']/method[@name='getOutlineColor' and count(parameter)=0]"
-		[Register ("getOutlineColor", "()I", "GetGetOutlineColorHandler")]
+		[Register ("getOutlineColor", "()I", "GetGetOutlineColorHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")]
 		int OutlineColor {
-			[Register ("getOutlineColor", "()I", "GetGetOutlineColorHandler")] get;
-			[Register ("setOutlineColor", "(I)V", "GetSetOutlineColor_IHandler")] set;
+			[Register ("getOutlineColor", "()I", "GetGetOutlineColorHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] get;
+			[Register ("setOutlineColor", "(I)V", "GetSetOutlineColor_IHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] set;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Arrow']/method[@name='getOutlineWidth' and count(parameter)=0]"
-		[Register ("getOutlineWidth", "()F", "GetGetOutlineWidthHandler")]
+		[Register ("getOutlineWidth", "()F", "GetGetOutlineWidthHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")]
 		float OutlineWidth {
-			[Register ("getOutlineWidth", "()F", "GetGetOutlineWidthHandler")] get;
-			[Register ("setOutlineWidth", "(F)V", "GetSetOutlineWidth_FHandler")] set;
+			[Register ("getOutlineWidth", "()F", "GetGetOutlineWidthHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] get;
+			[Register ("setOutlineWidth", "(F)V", "GetSetOutlineWidth_FHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] set;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Arrow']/method[@name='getPosition' and count(parameter)=0]"
-		[Register ("getPosition", "()Lcom/yandex/mapkit/geometry/PolylinePosition;", "GetGetPositionHandler")]
+		[Register ("getPosition", "()Lcom/yandex/mapkit/geometry/PolylinePosition;", "GetGetPositionHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")]
 		unsafe global::Com.Yandex.Mapkit.Geometry.PolylinePosition? Position {
 			// Read-only here, and it may be null.
-			[Register ("getPosition", "()Lcom/yandex/mapkit/geometry/PolylinePosition;", "GetGetPositionHandler")] get;
+			[Register ("getPosition", "()Lcom/yandex/mapkit/geometry/PolylinePosition;", "GetGetPositionHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Arrow']/method[@name='getTriangleHeight' and count(parameter)=0]"
-		[Register ("getTriangleHeight", "()F", "GetGetTriangleHeightHandler")]
+		[Register ("getTriangleHeight", "()F", "GetGetTriangleHeightHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")]
 		float TriangleHeight {
-			[Register ("getTriangleHeight", "()F", "GetGetTriangleHeightHandler")] get;
-			[Register ("setTriangleHeight", "(F)V", "GetSetTriangleHeight_FHandler")] set;
+			[Register ("getTriangleHeight", "()F", "GetGetTriangleHeightHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] get;
+			[Register ("setTriangleHeight", "(F)V", "GetSetTriangleHeight_FHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] set;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Arrow']/method[@name='isVisible' and count(parameter)=0]"
-		[Register ("isVisible", "()Z", "GetIsVisibleHandler")]
+		[Register ("isVisible", "()Z", "GetIsVisibleHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")]
 		bool Visible {
-			[Register ("isVisible", "()Z", "GetIsVisibleHandler")] get;
-			[Register ("setVisible", "(Z)V", "GetSetVisible_ZHandler")] set;
+			[Register ("isVisible", "()Z", "GetIsVisibleHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] get;
+			[Register ("setVisible", "(Z)V", "GetSetVisible_ZHandler:Com.Yandex.Mapkit.Map.IArrowInvoker, GarsaTia.Android")] set;
 		}
 
 	}

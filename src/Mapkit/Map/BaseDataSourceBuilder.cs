@@ -8,13 +8,13 @@ namespace Com.Yandex.Mapkit.Map {
 	public partial interface IBaseDataSourceBuilder : global::Android.Runtime.IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='BaseDataSourceBuilder']/method[@name='isValid' and count(parameter)=0]"
-		[Register ("isValid", "()Z", "GetIsValidHandler")]
+		[Register ("isValid", "()Z", "GetIsValidHandler:Com.Yandex.Mapkit.Map.IBaseDataSourceBuilderInvoker, GarsaTia.Android")]
 		bool IsValid {
-			[Register ("isValid", "()Z", "GetIsValidHandler")] get;
+			[Register ("isValid", "()Z", "GetIsValidHandler:Com.Yandex.Mapkit.Map.IBaseDataSourceBuilderInvoker, GarsaTia.Android")] get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='BaseDataSourceBuilder']/method[@name='setImageUrlProvider' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.images.ImageUrlProvider']]"
-		[Register ("setImageUrlProvider", "(Lcom/yandex/mapkit/images/ImageUrlProvider;)V", "GetSetImageUrlProvider_Lcom_yandex_mapkit_images_ImageUrlProvider_Handler")]
+		[Register ("setImageUrlProvider", "(Lcom/yandex/mapkit/images/ImageUrlProvider;)V", "GetSetImageUrlProvider_Lcom_yandex_mapkit_images_ImageUrlProvider_Handler:Com.Yandex.Mapkit.Map.IBaseDataSourceBuilderInvoker, GarsaTia.Android")]
 		void SetImageUrlProvider (global::Com.Yandex.Mapkit.Images.IImageUrlProvider? p0);
 
 	}
