@@ -174,7 +174,7 @@ public static class JavaHost
 
 	// ---- calls from managed code ----
 
-	/// <summary>Logs a call and answers it as a bean: setX stores x, getX/isX read it, other calls keep their result.</summary>
+	/// <summary>Logs a call and answers it as a bean: setX stores x (a builder's returns itself), getX/isX read it, other calls keep their result.</summary>
 	internal static object? Invoke (JavaObject receiver, string member, object?[] args)
 	{
 		calls.Add (new JavaCall (receiver.ClassName == "java/lang/Class" ? (string) receiver.Value! : receiver.ClassName, member, receiver, args));
@@ -183,7 +183,9 @@ public static class JavaHost
 		var ret = Signature.Return (member.Substring (dot + 1));
 		if (name.Length > 3 && name.StartsWith ("set") && args.Length == 1) {
 			receiver.Fields [Property (name.Substring (3))] = args [0];
-			return null;
+			if (ret == "V" || Signature.ClassName (ret) == receiver.ClassName)
+				return ret == "V" ? null : receiver;
+			return Signature.Default (ret);
 		}
 		string? key = null;
 		if (args.Length == 0 && name.Length > 3 && name.StartsWith ("get"))

@@ -144,6 +144,11 @@ namespace AndroidX.Work
 		{
 			protected Result (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}
+
+		internal sealed class ResultInvoker : Result
+		{
+			public ResultInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
 	}
 
 	public abstract class Worker : ListenableWorker
