@@ -1,7 +1,6 @@
 using Android.Runtime;
 
 namespace Com.Yandex.Mapkit.Coverage {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.coverage']/interface[@name='Coverage']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/coverage/Coverage", DoNotGenerateAcw=true)]
 	public interface ICoverage : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 	}

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Indoor {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.indoor']/interface[@name='IndoorLayer']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/indoor/IndoorLayer", DoNotGenerateAcw=true)]
 	internal class IIndoorLayerInvoker : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Indoor.IIndoorLayer {
 		static readonly JniPeerMembers _members_com_yandex_mapkit_indoor_IndoorLayer = new XAPeerMembers ("com/yandex/mapkit/indoor/IndoorLayer", typeof (IIndoorLayerInvoker));
@@ -47,7 +46,6 @@ namespace Com.Yandex.Mapkit.Indoor {
 			return __this.IsValid;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.indoor']/interface[@name='IndoorLayer']/method[@name='isValid' and count(parameter)=0]"
 		public unsafe bool IsValid {
 			get {
 				const string __id = "isValid.()Z";
@@ -83,7 +81,6 @@ namespace Com.Yandex.Mapkit.Indoor {
 			__this.Visible = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.indoor']/interface[@name='IndoorLayer']/method[@name='isVisible' and count(parameter)=0]"
 		public unsafe bool Visible {
 			get {
 				const string __id = "isVisible.()Z";
@@ -112,7 +109,6 @@ namespace Com.Yandex.Mapkit.Indoor {
 			__this.AddListener (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.indoor']/interface[@name='IndoorLayer']/method[@name='addListener' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.indoor.IndoorStateListener']]"
 		public unsafe void AddListener (global::Com.Yandex.Mapkit.Indoor.IIndoorStateListener p0)
 		{
 			const string __id = "addListener.(Lcom/yandex/mapkit/indoor/IndoorStateListener;)V";
@@ -140,7 +136,6 @@ namespace Com.Yandex.Mapkit.Indoor {
 			__this.RemoveListener (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.indoor']/interface[@name='IndoorLayer']/method[@name='removeListener' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.indoor.IndoorStateListener']]"
 		public unsafe void RemoveListener (global::Com.Yandex.Mapkit.Indoor.IIndoorStateListener p0)
 		{
 			const string __id = "removeListener.(Lcom/yandex/mapkit/indoor/IndoorStateListener;)V";

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Indoor;
 
-// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.indoor']/class[@name='IndoorLevel']"
 [global::Android.Runtime.Register ("com/yandex/mapkit/indoor/IndoorLevel", DoNotGenerateAcw=true)]
 public class IndoorLevel : global::Java.Lang.Object {
 

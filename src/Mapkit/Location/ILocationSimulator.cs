@@ -2,7 +2,6 @@ using Android.Runtime;
 
 namespace Com.Yandex.Mapkit.Location
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.location']/interface[@name='LocationSimulator']"
 	[Register ("com/yandex/mapkit/location/LocationSimulator", "", "Com.Yandex.Mapkit.Location.ILocationSimulatorInvoker")]
 	public interface ILocationSimulator : global::Com.Yandex.Mapkit.Location.ILocationManager
 	{

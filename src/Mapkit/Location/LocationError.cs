@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Location;
 
-// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.location']/class[@name='LocationError']"
 [global::Android.Runtime.Register ("com/yandex/mapkit/location/LocationError", DoNotGenerateAcw=true)]
 public class LocationError : global::Java.Lang.Object {
 

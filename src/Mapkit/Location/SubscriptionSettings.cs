@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Location;
 
-// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.location']/class[@name='SubscriptionSettings']"
 [global::Android.Runtime.Register ("com/yandex/mapkit/location/SubscriptionSettings", DoNotGenerateAcw=true)]
 public class SubscriptionSettings : global::Java.Lang.Object {
 

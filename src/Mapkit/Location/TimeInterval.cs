@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Location;
 
-// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.location']/class[@name='TimeInterval']"
 [global::Android.Runtime.Register ("com/yandex/mapkit/location/TimeInterval", DoNotGenerateAcw=true)]
 public class TimeInterval : global::Java.Lang.Object {
 

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Logo {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.logo']/interface[@name='Logo']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/logo/Logo", DoNotGenerateAcw=true)]
 	internal class ILogoInvoker : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Logo.ILogo {
 		static readonly JniPeerMembers _members_com_yandex_mapkit_logo_Logo = new XAPeerMembers ("com/yandex/mapkit/logo/Logo", typeof (ILogoInvoker));
@@ -47,7 +46,6 @@ namespace Com.Yandex.Mapkit.Logo {
 			return __this.IsValid;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.logo']/interface[@name='Logo']/method[@name='isValid' and count(parameter)=0]"
 		public unsafe bool IsValid {
 			get {
 				const string __id = "isValid.()Z";
@@ -70,7 +68,6 @@ namespace Com.Yandex.Mapkit.Logo {
 			__this.SetAlignment (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.logo']/interface[@name='Logo']/method[@name='setAlignment' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.logo.Alignment']]"
 		public unsafe void SetAlignment (global::Com.Yandex.Mapkit.Logo.Alignment p0)
 		{
 			const string __id = "setAlignment.(Lcom/yandex/mapkit/logo/Alignment;)V";
@@ -98,7 +95,6 @@ namespace Com.Yandex.Mapkit.Logo {
 			__this.SetPadding (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.logo']/interface[@name='Logo']/method[@name='setPadding' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.logo.Padding']]"
 		public unsafe void SetPadding (global::Com.Yandex.Mapkit.Logo.Padding p0)
 		{
 			const string __id = "setPadding.(Lcom/yandex/mapkit/logo/Padding;)V";

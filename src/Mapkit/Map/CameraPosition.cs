@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map;
 
-// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.map']/class[@name='CameraPosition']"
 [global::Android.Runtime.Register ("com/yandex/mapkit/map/CameraPosition", DoNotGenerateAcw=true)]
 public class CameraPosition : global::Java.Lang.Object
 {
@@ -42,7 +41,6 @@ public class CameraPosition : global::Java.Lang.Object
 	{
 	}
 
-	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.yandex.mapkit.map']/class[@name='CameraPosition']/constructor[@name='CameraPosition' and count(parameter)=4 and parameter[1][@type='com.yandex.mapkit.geometry.Point'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='float']]"
 	[Register (".ctor", "(Lcom/yandex/mapkit/geometry/Point;FFF)V", "")]
 	public unsafe CameraPosition (global::Com.Yandex.Mapkit.Geometry.Point target, float zoom, float azimuth, float tilt) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map
 {
-    // Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.map']/enum[@name='CameraUpdateReason']"
     [global::Android.Runtime.Register ("com/yandex/mapkit/map/CameraUpdateReason", DoNotGenerateAcw=true)]
     public sealed class CameraUpdateReason : global::Java.Lang.Enum
     {
@@ -27,7 +26,6 @@ namespace Com.Yandex.Mapkit.Map
         internal CameraUpdateReason (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {
         }
 
-        // Metadata.xml XPath field reference: path="/api/package[@name='com.yandex.mapkit.map']/enum[@name='CameraUpdateReason']/enum-constant[@name='APPLICATION']"
         [Register ("APPLICATION")]
         public static global::Com.Yandex.Mapkit.Map.CameraUpdateReason Application {
             get {
@@ -37,7 +35,6 @@ namespace Com.Yandex.Mapkit.Map
             }
         }
 
-        // Metadata.xml XPath field reference: path="/api/package[@name='com.yandex.mapkit.map']/enum[@name='CameraUpdateReason']/enum-constant[@name='GESTURES']"
         [Register ("GESTURES")]
         public static global::Com.Yandex.Mapkit.Map.CameraUpdateReason Gestures {
             get {

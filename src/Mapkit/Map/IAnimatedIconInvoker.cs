@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='AnimatedIcon']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/AnimatedIcon", DoNotGenerateAcw=true)]
 	internal class IAnimatedIconInvoker : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.IAnimatedIcon {
 		static readonly JniPeerMembers _members_com_yandex_mapkit_map_AnimatedIcon = new XAPeerMembers ("com/yandex/mapkit/map/AnimatedIcon", typeof (IAnimatedIconInvoker));
@@ -47,7 +46,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.Pause ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='AnimatedIcon']/method[@name='pause' and count(parameter)=0]"
 		public unsafe void Pause ()
 		{
 			const string __id = "pause.()V";
@@ -68,7 +66,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.Play ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='AnimatedIcon']/method[@name='play' and count(parameter)=0]"
 		public unsafe void Play ()
 		{
 			const string __id = "play.()V";
@@ -90,7 +87,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.Play (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='AnimatedIcon']/method[@name='play' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.map.Callback']]"
 		public unsafe void Play (global::Com.Yandex.Mapkit.Map.ICallback p0)
 		{
 			const string __id = "play.(Lcom/yandex/mapkit/map/Callback;)V";
@@ -131,7 +127,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.Reversed = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='AnimatedIcon']/method[@name='isReversed' and count(parameter)=0]"
 		public unsafe bool Reversed {
 			get {
 				const string __id = "isReversed.()Z";
@@ -159,7 +154,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.Resume ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='AnimatedIcon']/method[@name='resume' and count(parameter)=0]"
 		public unsafe void Resume ()
 		{
 			const string __id = "resume.()V";
@@ -180,7 +174,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.Stop ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='AnimatedIcon']/method[@name='stop' and count(parameter)=0]"
 		public unsafe void Stop ()
 		{
 			const string __id = "stop.()V";
@@ -201,7 +194,6 @@ namespace Com.Yandex.Mapkit.Map {
 			return __this.IsValid;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='AnimatedIcon']/method[@name='isValid' and count(parameter)=0]"
 		public unsafe bool IsValid {
 			get {
 				const string __id = "isValid.()Z";

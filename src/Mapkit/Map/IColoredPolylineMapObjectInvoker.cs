@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/ColoredPolylineMapObject", DoNotGenerateAcw=true)]
 	// The MapObject members are inherited from IMapObjectInvoker and resolved against MapObject.
 	internal class IColoredPolylineMapObjectInvoker : global::Com.Yandex.Mapkit.Map.IMapObjectInvoker, global::Com.Yandex.Mapkit.Map.IColoredPolylineMapObject {
@@ -49,7 +48,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.AddArrowTapListener (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='addArrowTapListener' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.map.ArrowTapListener']]"
 		public unsafe void AddArrowTapListener (global::Com.Yandex.Mapkit.Map.IArrowTapListener p0)
 		{
 			const string __id = "addArrowTapListener.(Lcom/yandex/mapkit/map/ArrowTapListener;)V";
@@ -76,7 +74,6 @@ namespace Com.Yandex.Mapkit.Map {
 			return global::Android.Runtime.JavaList<global::Com.Yandex.Mapkit.Map.IArrow>.ToLocalJniHandle (__this.Arrows ());
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='arrows' and count(parameter)=0]"
 		public unsafe global::System.Collections.Generic.IList<global::Com.Yandex.Mapkit.Map.IArrow> Arrows ()
 		{
 			const string __id = "arrows.()Ljava/util/List;";
@@ -112,7 +109,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.ArcApproximationStep = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='getArcApproximationStep' and count(parameter)=0]"
 		public unsafe float ArcApproximationStep {
 			get {
 				const string __id = "getArcApproximationStep.()F";
@@ -154,7 +150,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.GradientLength = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='getGradientLength' and count(parameter)=0]"
 		public unsafe float GradientLength {
 			get {
 				const string __id = "getGradientLength.()F";
@@ -196,7 +191,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.InnerOutlineEnabled = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='isInnerOutlineEnabled' and count(parameter)=0]"
 		public unsafe bool InnerOutlineEnabled {
 			get {
 				const string __id = "isInnerOutlineEnabled.()Z";
@@ -238,7 +232,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.OutlineColor = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='getOutlineColor' and count(parameter)=0]"
 		public unsafe int OutlineColor {
 			get {
 				const string __id = "getOutlineColor.()I";
@@ -280,7 +273,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.OutlineWidth = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='getOutlineWidth' and count(parameter)=0]"
 		public unsafe float OutlineWidth {
 			get {
 				const string __id = "getOutlineWidth.()F";
@@ -309,7 +301,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.RemoveArrowTapListener (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='removeArrowTapListener' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.map.ArrowTapListener']]"
 		public unsafe void RemoveArrowTapListener (global::Com.Yandex.Mapkit.Map.IArrowTapListener p0)
 		{
 			const string __id = "removeArrowTapListener.(Lcom/yandex/mapkit/map/ArrowTapListener;)V";
@@ -337,7 +328,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.SetColors (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='setColors' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.Integer&gt;']]"
 		public unsafe void SetColors (global::System.Collections.Generic.IList<global::Java.Lang.Integer> p0)
 		{
 			const string __id = "setColors.(Ljava/util/List;)V";
@@ -367,7 +357,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.SetColors (p0, p1);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='setColors' and count(parameter)=2 and parameter[1][@type='java.util.List&lt;java.lang.Integer&gt;'] and parameter[2][@type='java.util.List&lt;java.lang.Double&gt;']]"
 		public unsafe void SetColors (global::System.Collections.Generic.IList<global::Java.Lang.Integer> p0, global::System.Collections.Generic.IList<global::Java.Lang.Double> p1)
 		{
 			const string __id = "setColors.(Ljava/util/List;Ljava/util/List;)V";
@@ -398,7 +387,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.SetPaletteColor (p0, p1);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='setPaletteColor' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		public unsafe void SetPaletteColor (int p0, int p1)
 		{
 			const string __id = "setPaletteColor.(II)V";
@@ -436,7 +424,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.StrokeWidth = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='getStrokeWidth' and count(parameter)=0]"
 		public unsafe float StrokeWidth {
 			get {
 				const string __id = "getStrokeWidth.()F";
@@ -478,7 +465,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.TurnRadius = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='ColoredPolylineMapObject']/method[@name='getTurnRadius' and count(parameter)=0]"
 		public unsafe float TurnRadius {
 			get {
 				const string __id = "getTurnRadius.()F";

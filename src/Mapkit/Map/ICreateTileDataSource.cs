@@ -3,12 +3,10 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='CreateTileDataSource']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/CreateTileDataSource", "", "Com.Yandex.Mapkit.Map.ICreateTileDataSourceInvoker")]
 	public interface ICreateTileDataSource : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='CreateTileDataSource']/method[@name='createTileDataSource' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.map.TileDataSourceBuilder']]"
 		[global::Android.Runtime.Register ("createTileDataSource", "(Lcom/yandex/mapkit/map/TileDataSourceBuilder;)V", "GetCreateTileDataSource_Lcom_yandex_mapkit_map_TileDataSourceBuilder_Handler:Com.Yandex.Mapkit.Map.ICreateTileDataSourceInvoker, GarsaTia.Android")]
 		void CreateTileDataSource (global::Com.Yandex.Mapkit.Map.ITileDataSourceBuilder? p0);
 

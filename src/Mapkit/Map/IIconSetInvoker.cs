@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='IconSet']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/IconSet", DoNotGenerateAcw=true)]
 	internal class IIconSetInvoker : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.IIconSet {
 		static readonly JniPeerMembers _members_com_yandex_mapkit_map_IconSet = new XAPeerMembers ("com/yandex/mapkit/map/IconSet", typeof (IIconSetInvoker));
@@ -47,7 +46,6 @@ namespace Com.Yandex.Mapkit.Map {
 			return __this.IsValid;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='IconSet']/method[@name='isValid' and count(parameter)=0]"
 		public unsafe bool IsValid {
 			get {
 				const string __id = "isValid.()Z";

@@ -3,12 +3,10 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='MapLoadedListener']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/MapLoadedListener", "", "Com.Yandex.Mapkit.Map.IMapLoadedListenerInvoker")]
 	public interface IMapLoadedListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='MapLoadedListener']/method[@name='onMapLoaded' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.map.MapLoadStatistics']]"
 		[global::Android.Runtime.Register ("onMapLoaded", "(Lcom/yandex/mapkit/map/MapLoadStatistics;)V", "GetOnMapLoaded_Lcom_yandex_mapkit_map_MapLoadStatistics_Handler:Com.Yandex.Mapkit.Map.IMapLoadedListenerInvoker, GarsaTia.Android")]
 		void OnMapLoaded (global::Com.Yandex.Mapkit.Map.MapLoadStatistics p0);
 

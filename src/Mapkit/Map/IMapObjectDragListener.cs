@@ -3,20 +3,16 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='MapObjectDragListener']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/MapObjectDragListener", "", "Com.Yandex.Mapkit.Map.IMapObjectDragListenerInvoker")]
 	public interface IMapObjectDragListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='MapObjectDragListener']/method[@name='onMapObjectDrag' and count(parameter)=2 and parameter[1][@type='com.yandex.mapkit.map.MapObject'] and parameter[2][@type='com.yandex.mapkit.geometry.Point']]"
 		[global::Android.Runtime.Register ("onMapObjectDrag", "(Lcom/yandex/mapkit/map/MapObject;Lcom/yandex/mapkit/geometry/Point;)V", "GetOnMapObjectDrag_Lcom_yandex_mapkit_map_MapObject_Lcom_yandex_mapkit_geometry_Point_Handler:Com.Yandex.Mapkit.Map.IMapObjectDragListenerInvoker, GarsaTia.Android")]
 		void OnMapObjectDrag (global::Com.Yandex.Mapkit.Map.IMapObject p0, global::Com.Yandex.Mapkit.Geometry.Point p1);
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='MapObjectDragListener']/method[@name='onMapObjectDragEnd' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.map.MapObject']]"
 		[global::Android.Runtime.Register ("onMapObjectDragEnd", "(Lcom/yandex/mapkit/map/MapObject;)V", "GetOnMapObjectDragEnd_Lcom_yandex_mapkit_map_MapObject_Handler:Com.Yandex.Mapkit.Map.IMapObjectDragListenerInvoker, GarsaTia.Android")]
 		void OnMapObjectDragEnd (global::Com.Yandex.Mapkit.Map.IMapObject p0);
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='MapObjectDragListener']/method[@name='onMapObjectDragStart' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.map.MapObject']]"
 		[global::Android.Runtime.Register ("onMapObjectDragStart", "(Lcom/yandex/mapkit/map/MapObject;)V", "GetOnMapObjectDragStart_Lcom_yandex_mapkit_map_MapObject_Handler:Com.Yandex.Mapkit.Map.IMapObjectDragListenerInvoker, GarsaTia.Android")]
 		void OnMapObjectDragStart (global::Com.Yandex.Mapkit.Map.IMapObject p0);
 

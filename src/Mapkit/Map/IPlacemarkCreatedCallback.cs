@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='PlacemarkCreatedCallback']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/PlacemarkCreatedCallback", "", "Com.Yandex.Mapkit.Map.IPlacemarkCreatedCallbackInvoker")]
 	public interface IPlacemarkCreatedCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{

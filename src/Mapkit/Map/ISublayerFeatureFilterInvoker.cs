@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='SublayerFeatureFilter']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/SublayerFeatureFilter", DoNotGenerateAcw=true)]
 	internal class ISublayerFeatureFilterInvoker : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.ISublayerFeatureFilter {
 		static readonly JniPeerMembers _members_com_yandex_mapkit_map_SublayerFeatureFilter = new XAPeerMembers ("com/yandex/mapkit/map/SublayerFeatureFilter", typeof (ISublayerFeatureFilterInvoker));
@@ -62,7 +61,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.Tags = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='SublayerFeatureFilter']/method[@name='getTags' and count(parameter)=0]"
 		public unsafe global::System.Collections.Generic.IList<string> Tags {
 			get {
 				const string __id = "getTags.()Ljava/util/List;";
@@ -111,7 +109,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.Type = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='SublayerFeatureFilter']/method[@name='getType' and count(parameter)=0]"
 		public unsafe global::Com.Yandex.Mapkit.Map.SublayerFeatureFilterType Type {
 			get {
 				const string __id = "getType.()Lcom/yandex/mapkit/map/SublayerFeatureFilterType;";
@@ -144,7 +141,6 @@ namespace Com.Yandex.Mapkit.Map {
 			return __this.IsValid;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='SublayerFeatureFilter']/method[@name='isValid' and count(parameter)=0]"
 		public unsafe bool IsValid {
 			get {
 				const string __id = "isValid.()Z";

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Sublayer']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/Sublayer", DoNotGenerateAcw=true)]
 	internal class ISublayerInvoker : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.ISublayer {
 		static readonly JniPeerMembers _members_com_yandex_mapkit_map_Sublayer = new XAPeerMembers ("com/yandex/mapkit/map/Sublayer", typeof (ISublayerInvoker));
@@ -62,7 +61,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.FeatureType = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Sublayer']/method[@name='getFeatureType' and count(parameter)=0]"
 		public unsafe global::Com.Yandex.Mapkit.Map.SublayerFeatureType FeatureType {
 			get {
 				const string __id = "getFeatureType.()Lcom/yandex/mapkit/map/SublayerFeatureType;";
@@ -95,7 +93,6 @@ namespace Com.Yandex.Mapkit.Map {
 			return JNIEnv.ToLocalJniHandle (__this.Filter);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Sublayer']/method[@name='getFilter' and count(parameter)=0]"
 		public unsafe global::Com.Yandex.Mapkit.Map.ISublayerFeatureFilter Filter {
 			get {
 				const string __id = "getFilter.()Lcom/yandex/mapkit/map/SublayerFeatureFilter;";
@@ -133,7 +130,6 @@ namespace Com.Yandex.Mapkit.Map {
 			__this.LayerId = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Sublayer']/method[@name='getLayerId' and count(parameter)=0]"
 		public unsafe string LayerId {
 			get {
 				const string __id = "getLayerId.()Ljava/lang/String;";
@@ -167,7 +163,6 @@ namespace Com.Yandex.Mapkit.Map {
 			return __this.IsValid;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map']/interface[@name='Sublayer']/method[@name='isValid' and count(parameter)=0]"
 		public unsafe bool IsValid {
 			get {
 				const string __id = "isValid.()Z";

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map;
 
-// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.map']/class[@name='ZoomRange']"
 [global::Android.Runtime.Register ("com/yandex/mapkit/map/ZoomRange", DoNotGenerateAcw=true)]
 public class ZoomRange : global::Java.Lang.Object
 {

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Personalized_poi {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.personalized_poi']/interface[@name='PersonalizedPoiLayer']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/personalized_poi/PersonalizedPoiLayer", DoNotGenerateAcw=true)]
 	internal class IPersonalizedPoiLayerInvoker : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Personalized_poi.IPersonalizedPoiLayer {
 		static readonly JniPeerMembers _members_com_yandex_mapkit_personalized_poi_PersonalizedPoiLayer = new XAPeerMembers ("com/yandex/mapkit/personalized_poi/PersonalizedPoiLayer", typeof (IPersonalizedPoiLayerInvoker));
@@ -47,7 +46,6 @@ namespace Com.Yandex.Mapkit.Personalized_poi {
 			return __this.IsValid;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.personalized_poi']/interface[@name='PersonalizedPoiLayer']/method[@name='isValid' and count(parameter)=0]"
 		public unsafe bool IsValid {
 			get {
 				const string __id = "isValid.()Z";
@@ -83,7 +81,6 @@ namespace Com.Yandex.Mapkit.Personalized_poi {
 			__this.Visible = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.personalized_poi']/interface[@name='PersonalizedPoiLayer']/method[@name='isVisible' and count(parameter)=0]"
 		public unsafe bool Visible {
 			get {
 				const string __id = "isVisible.()Z";

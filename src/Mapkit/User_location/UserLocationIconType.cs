@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Yandex.Mapkit.User_location {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.user_location']/class[@name='UserLocationIconType']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/user_location/UserLocationIconType", DoNotGenerateAcw=true)]
 	public sealed class UserLocationIconType : global::Java.Lang.Enum {
 

@@ -4,7 +4,6 @@ using System;
 
 
 namespace Com.Yandex.Mapkit.Map.Internal {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.map.internal']/class[@name='BaseMapObjectCollectionBinding']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/internal/BaseMapObjectCollectionBinding", DoNotGenerateAcw=true)]
 	public class BaseMapObjectCollectionBinding : global::Com.Yandex.Mapkit.Map.Internal.MapObjectBinding, global::Com.Yandex.Mapkit.Map.IBaseMapObjectCollection {
 
@@ -53,7 +52,6 @@ namespace Com.Yandex.Mapkit.Map.Internal {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map.internal']/class[@name='BaseMapObjectCollectionBinding']/method[@name='addListener' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.map.MapObjectCollectionListener']]"
 		[Register ("addListener", "(Lcom/yandex/mapkit/map/MapObjectCollectionListener;)V", "GetAddListener_Lcom_yandex_mapkit_map_MapObjectCollectionListener_Handler")]
 		public virtual unsafe void AddListener (global::Com.Yandex.Mapkit.Map.IMapObjectCollectionListener p0)
 		{
@@ -82,7 +80,6 @@ namespace Com.Yandex.Mapkit.Map.Internal {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map.internal']/class[@name='BaseMapObjectCollectionBinding']/method[@name='clear' and count(parameter)=0]"
 		[Register ("clear", "()V", "GetClearHandler")]
 		public virtual unsafe void Clear ()
 		{
@@ -107,7 +104,6 @@ namespace Com.Yandex.Mapkit.Map.Internal {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map.internal']/class[@name='BaseMapObjectCollectionBinding']/method[@name='remove' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.map.MapObject']]"
 		[Register ("remove", "(Lcom/yandex/mapkit/map/MapObject;)V", "GetRemove_Lcom_yandex_mapkit_map_MapObject_Handler")]
 		public virtual unsafe void Remove (global::Com.Yandex.Mapkit.Map.IMapObject p0)
 		{
@@ -138,7 +134,6 @@ namespace Com.Yandex.Mapkit.Map.Internal {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map.internal']/class[@name='BaseMapObjectCollectionBinding']/method[@name='removeListener' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.map.MapObjectCollectionListener']]"
 		[Register ("removeListener", "(Lcom/yandex/mapkit/map/MapObjectCollectionListener;)V", "GetRemoveListener_Lcom_yandex_mapkit_map_MapObjectCollectionListener_Handler")]
 		public virtual unsafe void RemoveListener (global::Com.Yandex.Mapkit.Map.IMapObjectCollectionListener p0)
 		{
@@ -169,7 +164,6 @@ namespace Com.Yandex.Mapkit.Map.Internal {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.map.internal']/class[@name='BaseMapObjectCollectionBinding']/method[@name='traverse' and count(parameter)=1 and parameter[1][@type='com.yandex.mapkit.map.MapObjectVisitor']]"
 		[Register ("traverse", "(Lcom/yandex/mapkit/map/MapObjectVisitor;)V", "GetTraverse_Lcom_yandex_mapkit_map_MapObjectVisitor_Handler")]
 		public virtual unsafe void Traverse (global::Com.Yandex.Mapkit.Map.IMapObjectVisitor p0)
 		{
