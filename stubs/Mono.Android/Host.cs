@@ -103,7 +103,7 @@ public static class JavaHost
 		if (ret is IntPtr r && (rt [0] == 'L' || rt [0] == '[')) {
 			var o = r == IntPtr.Zero ? null : ObjectOf (r);
 			refs.Remove (r);
-			return o?.Value is string s ? s : o;
+			return o is { ClassName: "java/lang/String", Value: string s } ? s : o;
 		}
 		return ret;
 	}
@@ -235,7 +235,7 @@ public static class JavaHost
 		'J' => a.j,
 		'F' => a.f,
 		'D' => a.d,
-		_ => Get (a.l) is { Value: string s } ? s : Get (a.l),
+		_ => Get (a.l) is { ClassName: "java/lang/String", Value: string s } ? s : Get (a.l),
 	};
 
 	internal static object? Stored (object? v) => v is string s ? new JavaObject ("java/lang/String", s) : v;

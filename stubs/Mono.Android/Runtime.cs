@@ -160,7 +160,7 @@ public class JavaList<T> : Java.Lang.Object, IList<T>
 
 	internal static T FromJava (object? o)
 	{
-		if (o is JavaObject { Value: string s })
+		if (o is JavaObject { ClassName: "java/lang/String", Value: string s })
 			return (T) (object) s;
 		var h = JavaHost.NewRef ((JavaObject?) o, false);
 		return (T) (object) Java.Lang.Object.GetObject (h, JniHandleOwnership.TransferLocalRef, typeof (T))!;
@@ -190,7 +190,7 @@ public class JavaList<T> : Java.Lang.Object, IList<T>
 	public int IndexOf (T item)
 	{
 		var j = JavaHost.ToJava (item);
-		return Items.FindIndex (o => Equals (o, j) || (o is JavaObject { Value: string a } && j is JavaObject { Value: string b } && a == b));
+		return Items.FindIndex (o => Equals (o, j) || (o is JavaObject { ClassName: "java/lang/String", Value: string a } && j is JavaObject { Value: string b } && a == b));
 	}
 	public void Insert (int index, T item) => Items.Insert (index, JavaHost.ToJava (item));
 	public bool Remove (T item) { var i = IndexOf (item); if (i >= 0) Items.RemoveAt (i); return i >= 0; }
