@@ -26,15 +26,6 @@ namespace Com.Yandex.Mapkit.Map
         internal CameraUpdateReason (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {
         }
 
-        [Register ("APPLICATION")]
-        public static global::Com.Yandex.Mapkit.Map.CameraUpdateReason Application {
-            get {
-                const string __id = "APPLICATION.Lcom/yandex/mapkit/map/CameraUpdateReason;";
-                var __v = _members.StaticFields.GetObjectValue (__id);
-                return global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Map.CameraUpdateReason> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
-            }
-        }
-
         [Register ("GESTURES")]
         public static global::Com.Yandex.Mapkit.Map.CameraUpdateReason Gestures {
             get {
