@@ -47,7 +47,6 @@ public static class JavaHost
 	internal static Exception? pending;
 
 	public static IReadOnlyList<JavaCall> Calls => calls;
-	public static void ClearCalls () => calls.Clear ();
 
 	/// <summary>Makes a Java object of a named class, as the SDK would hand it to an app; returns a global reference.</summary>
 	public static IntPtr NewObject (string className) => NewRef (new JavaObject (className));

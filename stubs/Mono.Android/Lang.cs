@@ -89,11 +89,6 @@ public abstract class Enum : Object
 	protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }
 
-public interface IAutoCloseable : IJavaObject, IJavaPeerable
-{
-	void Close ();
-}
-
 [Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 public sealed class Boolean : Object
 {

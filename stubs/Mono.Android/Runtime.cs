@@ -89,7 +89,14 @@ public static class JNIEnv
 	{
 		var a = (Array?) JavaHost.Get (array_ptr)?.Value;
 		Release (array_ptr, transfer);
-		return (Array?) a?.Clone ();
+		if (a == null || element_type == null || element_type.IsPrimitive || a.GetType ().GetElementType () == element_type)
+			return (Array?) a?.Clone ();
+		// Object arrays: each Java element wrapped as GetObject wraps it, strings as text.
+		var result = Array.CreateInstance (element_type, a.Length);
+		for (int i = 0; i < a.Length; i++)
+			result.SetValue (a.GetValue (i) is JavaObject { ClassName: "java/lang/String", Value: string s } ? s
+				: Java.Lang.Object.GetObject (JavaHost.NewRef ((JavaObject?) a.GetValue (i), false), JniHandleOwnership.TransferLocalRef, element_type), i);
+		return result;
 	}
 
 	public static void CopyArray (byte [] src, IntPtr dest) => Array.Copy (src, (Array) JavaHost.ObjectOf (dest).Value!, src.Length);

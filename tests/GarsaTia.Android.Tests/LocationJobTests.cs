@@ -126,6 +126,10 @@ public class LocationJobTests
 		Assert.Equal (55.75, fixes.Last!.Position!.Latitude);
 		Assert.Equal (1700000000000L, fixes.Last.AbsoluteTimestamp);
 		Assert.Same (LocationStatus.NotAvailable, fixes.Status);
+		var statusClass = JavaHost.ObjectOf (JNIEnv.GetObjectClass (LocationStatus.Available.Handle));
+		statusClass.Fields ["values.()[Lcom/yandex/mapkit/location/LocationStatus;"] = new JavaObject ("[Lcom/yandex/mapkit/location/LocationStatus;",
+			new object [] { Host.Of (LocationStatus.Available), Host.Of (LocationStatus.NotAvailable) });
+		Assert.Equal (new [] { LocationStatus.Available, LocationStatus.NotAvailable }, LocationStatus.Values ());
 
 		var source = LocationViewSourceFactory.CreateLocationViewSource (manager);
 		Assert.Equal (Host.Of (manager), Host.Last ("createLocationViewSource").Args [0]);

@@ -51,8 +51,32 @@ public class RegistrationTests
 			'F' => managed == typeof (float),
 			'D' => managed == typeof (double),
 			'V' => managed == typeof (void),
-			_ => marshalled ? managed == typeof (IntPtr) : !managed.IsValueType || managed == typeof (IntPtr),
+			_ => marshalled ? managed == typeof (IntPtr) : FitsObject (jni, managed),
 		};
+	}
+
+	static readonly Dictionary<string, Type> Collections = new () {
+		["java/util/List"] = typeof (IList<>), ["java/util/ArrayList"] = typeof (IList<>), ["java/util/Collection"] = typeof (ICollection<>),
+		["java/util/Set"] = typeof (ICollection<>), ["java/util/Map"] = typeof (IDictionary<,>), ["java/util/HashMap"] = typeof (IDictionary<,>),
+	};
+
+	/// <summary>An object type fits where it is the Java class or one it derives from or implements, or a type the binding marshals it as.</summary>
+	static bool FitsObject (string jni, Type managed)
+	{
+		if (jni [0] == '[')
+			return managed.IsArray && Fits (jni.Substring (1), managed.GetElementType ()!, false);
+		var name = jni.Substring (1, jni.Length - 2);
+		if (name == "java/lang/String")
+			return managed == typeof (string);
+		if (managed == typeof (Java.Lang.Object))
+			return true;
+		if (Collections.TryGetValue (name, out var collection))
+			return managed.IsGenericType ? managed.GetGenericTypeDefinition () == collection
+				: managed == (collection == typeof (IDictionary<,>) ? typeof (System.Collections.IDictionary) : typeof (System.Collections.IList));
+		var types = managed.GetInterfaces ().ToList ();
+		for (var t = managed; t != null; t = t.BaseType)
+			types.Add (t);
+		return types.Any (t => t.GetCustomAttribute<RegisterAttribute> (false)?.Name == name);
 	}
 
 	static string Name (MethodBase m) => m.DeclaringType!.FullName + "." + m.Name;

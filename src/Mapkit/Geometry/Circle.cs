@@ -59,55 +59,5 @@ public class Circle : global::Java.Lang.Object
 		}
 	}
 
-	static Delegate? cb_getCenter_GetCenter_Lcom_yandex_mapkit_geometry_Point_;
-#pragma warning disable 0169
-	static Delegate GetGetCenterHandler ()
-	{
-		if (cb_getCenter_GetCenter_Lcom_yandex_mapkit_geometry_Point_ == null)
-			cb_getCenter_GetCenter_Lcom_yandex_mapkit_geometry_Point_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetCenter);
-		return cb_getCenter_GetCenter_Lcom_yandex_mapkit_geometry_Point_;
-	}
-
-	static IntPtr n_GetCenter (IntPtr jnienv, IntPtr native__this)
-	{
-		global::Com.Yandex.Mapkit.Geometry.Circle __this = global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Geometry.Circle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.Center);
-	}
-#pragma warning restore 0169
-
-	public virtual unsafe global::Com.Yandex.Mapkit.Geometry.Point? Center {
-		[Register ("getCenter", "()Lcom/yandex/mapkit/geometry/Point;", "GetGetCenterHandler")]
-		get {
-			const string __id = "getCenter.()Lcom/yandex/mapkit/geometry/Point;";
-			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Geometry.Point> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-		}
-	}
-
-	static Delegate? cb_getRadius_GetRadius_F;
-#pragma warning disable 0169
-	static Delegate GetGetRadiusHandler ()
-	{
-		if (cb_getRadius_GetRadius_F == null)
-			cb_getRadius_GetRadius_F = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_F) n_GetRadius);
-		return cb_getRadius_GetRadius_F;
-	}
-
-	static float n_GetRadius (IntPtr jnienv, IntPtr native__this)
-	{
-		global::Com.Yandex.Mapkit.Geometry.Circle __this = global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Geometry.Circle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return __this.Radius;
-	}
-#pragma warning restore 0169
-
-	public virtual unsafe float Radius {
-		[Register ("getRadius", "()F", "GetGetRadiusHandler")]
-		get {
-			const string __id = "getRadius.()F";
-			var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-			return __rm;
-		}
-	}
-
 	private static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/mapkit/geometry/Circle", typeof (Circle));
 }

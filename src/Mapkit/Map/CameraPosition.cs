@@ -108,29 +108,6 @@ public class CameraPosition : global::Java.Lang.Object
 		return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 	}
 
-	static Delegate? cb_getAzimuth_GetAzimuth_F;
-#pragma warning disable 0169
-	static Delegate GetGetAzimuthHandler ()
-	{
-		if (cb_getAzimuth_GetAzimuth_F == null)
-			cb_getAzimuth_GetAzimuth_F = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_F) n_GetAzimuth);
-		return cb_getAzimuth_GetAzimuth_F;
-	}
-
-	static float n_GetAzimuth (IntPtr jnienv, IntPtr native__this)
-	{
-		global::Com.Yandex.Mapkit.Map.CameraPosition __this = global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Map.CameraPosition> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return __this.GetAzimuth ();
-	}
-#pragma warning restore 0169
-
-	[global::Android.Runtime.Register ("getAzimuth", "()F", "GetGetAzimuthHandler")]
-	public virtual unsafe float GetAzimuth ()
-	{
-		const string __id = "getAzimuth.()F";
-		return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-	}
-
 	static Delegate? cb_getTilt_GetTilt_F;
 #pragma warning disable 0169
 	static Delegate GetGetTiltHandler ()
