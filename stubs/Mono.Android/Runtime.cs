@@ -91,11 +91,10 @@ public static class JNIEnv
 		Release (array_ptr, transfer);
 		if (a == null || element_type == null || element_type.IsPrimitive || a.GetType ().GetElementType () == element_type)
 			return (Array?) a?.Clone ();
-		// Object arrays: each Java element wrapped as GetObject wraps it, strings as text.
+		// Object arrays: each Java element wrapped as a list's elements are.
 		var result = Array.CreateInstance (element_type, a.Length);
 		for (int i = 0; i < a.Length; i++)
-			result.SetValue (a.GetValue (i) is JavaObject { ClassName: "java/lang/String", Value: string s } ? s
-				: Java.Lang.Object.GetObject (JavaHost.NewRef ((JavaObject?) a.GetValue (i), false), JniHandleOwnership.TransferLocalRef, element_type), i);
+			result.SetValue (JavaList<object>.FromJava (a.GetValue (i), element_type), i);
 		return result;
 	}
 
@@ -165,12 +164,14 @@ public class JavaList<T> : Java.Lang.Object, IList<T>
 
 	List<object?> Items => (List<object?>) (JavaHost.ObjectOf (Handle).Value ??= new List<object?> ());
 
-	internal static T FromJava (object? o)
+	internal static T FromJava (object? o) => (T) FromJava (o, typeof (T))!;
+
+	/// <summary>A Java element as managed code sees it: strings as text, other objects wrapped as the given type.</summary>
+	internal static object? FromJava (object? o, Type type)
 	{
 		if (o is JavaObject { ClassName: "java/lang/String", Value: string s })
-			return (T) (object) s;
-		var h = JavaHost.NewRef ((JavaObject?) o, false);
-		return (T) (object) Java.Lang.Object.GetObject (h, JniHandleOwnership.TransferLocalRef, typeof (T))!;
+			return s;
+		return Java.Lang.Object.GetObject (JavaHost.NewRef ((JavaObject?) o, false), JniHandleOwnership.TransferLocalRef, type);
 	}
 
 	public static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)

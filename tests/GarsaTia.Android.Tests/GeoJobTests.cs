@@ -16,13 +16,13 @@ public class GeoJobTests
 	[Fact]
 	public void GeometryHelpersHandTheirWorkToJava ()
 	{
-		var line = new Polyline (new [] { new Point (1, 1), new Point (2, 2) });
+		var line = Host.Given<Polyline> ("com/yandex/mapkit/geometry/Polyline");
 		var sub = Host.Given<Subpolyline> ("com/yandex/mapkit/geometry/Subpolyline");
 		Assert.NotNull (SubpolylineHelper.Subpolyline (line, sub));
 		Assert.Equal (new object [] { Host.Of (line), Host.Of (sub) }, Host.Last ("subpolyline").Args);
 
 		var projection = Host.Given<IProjection> ("com/yandex/mapkit/geometry/geo/internal/ProjectionBinding");
-		var xy = projection.WorldToXY (new Point (55.75, 37.62), 10)!;
+		var xy = projection.WorldToXY (Host.Point (55.75, 37.62), 10)!;
 		Host.Of (xy).Fields ["x"] = 256.0;
 		Assert.Equal (256.0, xy.GetX ());
 		var back = new XYPoint (256.0, 128.0);
@@ -30,12 +30,12 @@ public class GeoJobTests
 		Assert.Equal (new object [] { Host.Of (back), 10 }, Host.Last ("xyToWorld").Args);
 
 		var index = Host.Given<IPolylineIndex> ("com/yandex/mapkit/geometry/geo/internal/PolylineIndexBinding");
-		var position = index.ClosestPolylinePosition (new Point (1.5, 1.5), IPolylineIndex.Priority.ClosestToStart, 50.0);
+		var position = index.ClosestPolylinePosition (Host.Point (1.5, 1.5), IPolylineIndex.Priority.ClosestToStart, 50.0);
 		Assert.Equal (Host.Of (IPolylineIndex.Priority.ClosestToStart), Host.Last ("closestPolylinePosition").Args [1]);
 		Assert.NotNull (position);
 
 		var builder = Host.Given<IPolylineBuilder> ("com/yandex/mapkit/geometry/PolylineBuilder");
-		builder.Append (new Point (3, 3));
+		builder.Append (Host.Point (3, 3));
 		builder.Append (line);
 		Assert.Equal ("append.(Lcom/yandex/mapkit/geometry/Polyline;)V", Host.Last ("append").Member);
 		Assert.NotNull (builder.Build ());

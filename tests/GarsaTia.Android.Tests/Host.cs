@@ -20,4 +20,13 @@ static class Host
 	public static JavaObject Arg (string name, int i = 0) => (JavaObject) Last (name).Args [i]!;
 
 	public static JavaObject Of (IJavaObject peer) => JavaHost.ObjectOf (peer);
+
+	/// <summary>A Java point at these coordinates, as the SDK hands one over (apps get points from Java).</summary>
+	public static global::Com.Yandex.Mapkit.Geometry.Point Point (double latitude, double longitude)
+	{
+		var point = Given<global::Com.Yandex.Mapkit.Geometry.Point> ("com/yandex/mapkit/geometry/Point");
+		Of (point).Fields ["latitude"] = latitude;
+		Of (point).Fields ["longitude"] = longitude;
+		return point;
+	}
 }

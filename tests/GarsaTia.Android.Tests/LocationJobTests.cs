@@ -47,7 +47,7 @@ public class LocationJobTests
 		JavaHost.CallFromJava (listener, "onObjectUpdated", "(Lcom/yandex/mapkit/user_location/UserLocationView;Lcom/yandex/mapkit/layers/ObjectEvent;)V", view, anchorChanged);
 		Assert.Same (UserLocationAnchorType.Course, Assert.IsAssignableFrom<IUserLocationAnchorChanged> (update).AnchorType);
 
-		var point = new Point (55.75, 37.62);
+		var point = Host.Point (55.75, 37.62);
 		JavaHost.CallFromJava (Host.Arg ("setTapListener"), "onUserLocationObjectTap", "(Lcom/yandex/mapkit/geometry/Point;)V", point);
 		Assert.Same (point, tapped);
 	}
@@ -119,11 +119,11 @@ public class LocationJobTests
 		Assert.Equal (new object [] { Host.Of (settings), Host.Of (fixes) }, Host.Last ("subscribeForLocationUpdates").Args);
 
 		var fix = JavaHost.ObjectOf (JavaHost.NewObject ("com/yandex/mapkit/location/Location"));
-		fix.Fields ["position"] = Host.Of (new Point (55.75, 37.62));
+		fix.Fields ["position"] = Host.Of (Host.Point (55.75, 37.62));
 		fix.Fields ["absoluteTimestamp"] = 1700000000000L;
 		JavaHost.CallFromJava (Host.Arg ("subscribeForLocationUpdates", 1), "onLocationUpdated", "(Lcom/yandex/mapkit/location/Location;)V", fix);
 		JavaHost.CallFromJava (Host.Arg ("subscribeForLocationUpdates", 1), "onLocationStatusUpdated", "(Lcom/yandex/mapkit/location/LocationStatus;)V", LocationStatus.NotAvailable);
-		Assert.Equal (55.75, fixes.Last!.Position!.Latitude);
+		Assert.Equal (55.75, Host.Of (fixes.Last!.Position!).Fields ["latitude"]);
 		Assert.Equal (1700000000000L, fixes.Last.AbsoluteTimestamp);
 		Assert.Same (LocationStatus.NotAvailable, fixes.Status);
 		var statusClass = JavaHost.ObjectOf (JNIEnv.GetObjectClass (LocationStatus.Available.Handle));

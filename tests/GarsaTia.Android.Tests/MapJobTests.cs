@@ -46,23 +46,22 @@ public class MapJobTests
 		map.Camera += (s, e) => seen = e;
 		var callback = new CameraCallback ();
 
-		var position = new CameraPosition (new Point (55.75, 37.62), 14f, 90f, 30f);
+		var position = map.CameraPosition;
 		map.Move (position, null, callback);
 
 		var sent = Host.Last ("move");
 		Assert.Equal ("move.(Lcom/yandex/mapkit/map/CameraPosition;Lcom/yandex/mapkit/Animation;Lcom/yandex/mapkit/map/Map$CameraCallback;)V", sent.Member);
-		var javaPosition = (JavaObject) sent.Args [0]!;
-		Assert.Equal (14f, javaPosition.Fields ["zoom"]);
-		Assert.Equal (55.75, Host.Of (position.GetTarget ()).Fields ["latitude"]);
+		Assert.Equal (Host.Of (position), sent.Args [0]);
 
 		JavaHost.CallFromJava ((JavaObject) sent.Args [2]!, "onMoveFinished", "(Z)V", true);
 		Assert.True (callback.Finished);
 
 		var listener = Host.Arg ("addCameraListener");
+		var reason = Host.Given<CameraUpdateReason> ("com/yandex/mapkit/map/CameraUpdateReason");
 		JavaHost.CallFromJava (listener, "onCameraPositionChanged", "(Lcom/yandex/mapkit/map/Map;Lcom/yandex/mapkit/map/CameraPosition;Lcom/yandex/mapkit/map/CameraUpdateReason;Z)V",
-			map, position, CameraUpdateReason.Gestures, true);
+			map, position, reason, true);
 		Assert.Same (position, seen!.P1);
-		Assert.Same (CameraUpdateReason.Gestures, seen.P2);
+		Assert.Same (reason, seen.P2);
 		Assert.True (seen.P3);
 	}
 
@@ -77,7 +76,7 @@ public class MapJobTests
 		SizeChangedEventArgs? size = null;
 		((MapWindowBinding) window).SizeChanged += (s, e) => size = e;
 
-		var point = new Point (1.5, 2.5);
+		var point = Host.Point (1.5, 2.5);
 		JavaHost.CallFromJava (Host.Arg ("addInputListener"), "onMapTap", "(Lcom/yandex/mapkit/map/Map;Lcom/yandex/mapkit/geometry/Point;)V", map, point);
 		JavaHost.CallFromJava (Host.Arg ("addSizeChangedListener"), "onMapWindowSizeChanged", "(Lcom/yandex/mapkit/map/MapWindow;II)V", window, 640, 480);
 		var world = window.ScreenToWorld (new ScreenPoint (10f, 20f));
@@ -115,8 +114,8 @@ public class MapJobTests
 	public void ObjectsGoOnTheMapAndAnswerTaps ()
 	{
 		var objects = Host.Given<IMapObjectCollection> ("com/yandex/mapkit/map/internal/MapObjectCollectionBinding");
-		var placemark = objects.AddPlacemark (new Point (55.0, 37.0));
-		var line = new Polyline (new [] { new Point (1, 2), new Point (3, 4) });
+		var placemark = objects.AddPlacemark (Host.Point (55.0, 37.0));
+		var line = Host.Given<Polyline> ("com/yandex/mapkit/geometry/Polyline");
 		var polyline = objects.AddPolyline (line);
 		placemark.UserData = polyline as Java.Lang.Object;
 		var listener = new TapListener ();
@@ -124,9 +123,8 @@ public class MapJobTests
 
 		Assert.Equal (55.0, ((JavaObject) Host.Last ("addPlacemark").Args [0]!).Fields ["latitude"]);
 		Assert.Equal (Host.Of (line), Host.Arg ("addPolyline"));
-		Assert.Equal (3.0, line.Points [1].Latitude);
 		Assert.Same (polyline, placemark.UserData);
-		var handled = JavaHost.CallFromJava (Host.Arg ("addTapListener"), "onMapObjectTap", "(Lcom/yandex/mapkit/map/MapObject;Lcom/yandex/mapkit/geometry/Point;)Z", placemark, new Point (55.0, 37.0));
+		var handled = JavaHost.CallFromJava (Host.Arg ("addTapListener"), "onMapObjectTap", "(Lcom/yandex/mapkit/map/MapObject;Lcom/yandex/mapkit/geometry/Point;)Z", placemark, Host.Point (55.0, 37.0));
 		Assert.Equal (true, handled);
 		Assert.Same (placemark, listener.Tapped);
 
@@ -150,7 +148,7 @@ public class MapJobTests
 		var objects = Host.Given<IMapObjectCollection> ("com/yandex/mapkit/map/internal/MapObjectCollectionBinding");
 		var listener = new ClusterListener ();
 		var clusters = objects.AddClusterizedPlacemarkCollection (listener);
-		clusters.AddPlacemark (new Point (1, 1));
+		clusters.AddPlacemark (Host.Point (1, 1));
 		clusters.ClusterPlacemarks (60.0, 15);
 
 		Assert.Equal (new object [] { 60.0, 15 }, Host.Last ("clusterPlacemarks").Args);

@@ -27,7 +27,7 @@ public class ServiceJobTests
 	public void SimulatorRunsARouteAndReportsItsEnd ()
 	{
 		var simulator = Host.Given<ILocationSimulator> ("com/yandex/mapkit/location/internal/LocationSimulatorBinding");
-		var settings = new SimulationSettings (new Polyline (new [] { new Point (55.7, 37.6), new Point (55.8, 37.7) }), null);
+		var settings = new SimulationSettings (Host.Given<Polyline> ("com/yandex/mapkit/geometry/Polyline"), null);
 		simulator.Settings = new List<SimulationSettings> { settings };
 		var listener = new SimulatorListener ();
 		simulator.SubscribeForSimulatorEvents (listener);

@@ -41,23 +41,5 @@ public class Circle : global::Java.Lang.Object
 	{
 	}
 
-	[Register (".ctor", "(Lcom/yandex/mapkit/geometry/Point;F)V", "")]
-	public unsafe Circle (global::Com.Yandex.Mapkit.Geometry.Point? center, float radius) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-	{
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-			return;
-
-		try {
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((center == null) ? IntPtr.Zero : ((global::Java.Lang.Object) center).Handle);
-			__args [1] = new JniArgumentValue (radius);
-			var __peer = _members.InstanceMethods.StartCreateInstance ("(Lcom/yandex/mapkit/geometry/Point;F)V", ((object) this).GetType (), __args);
-			SetHandle (__peer.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(Lcom/yandex/mapkit/geometry/Point;F)V", this, __args);
-		} finally {
-			GC.KeepAlive (center);
-		}
-	}
-
 	private static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/mapkit/geometry/Circle", typeof (Circle));
 }

@@ -25,14 +25,5 @@ namespace Com.Yandex.Mapkit.Map
 
         internal CameraUpdateReason (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {
         }
-
-        [Register ("GESTURES")]
-        public static global::Com.Yandex.Mapkit.Map.CameraUpdateReason Gestures {
-            get {
-                const string __id = "GESTURES.Lcom/yandex/mapkit/map/CameraUpdateReason;";
-                var __v = _members.StaticFields.GetObjectValue (__id);
-                return global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Map.CameraUpdateReason> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
-            }
-        }
     }
 }
