@@ -72,6 +72,7 @@ public class RuntimeJobTests
 		foreach (var (javaClass, type) in kinds) {
 			JavaHost.CallFromJava (listener, "onError", ErrorSignature, JavaHost.ObjectOf (JavaHost.NewObject (javaClass)));
 			Assert.IsAssignableFrom (type, listener.Error);
+			Assert.Equal (type == typeof (IDiskCorruptError), listener.Error is IDiskCorruptError);
 			_ = listener.Error!.IsValid;
 			Assert.Equal ((javaClass, "isValid"), (JavaHost.Calls.Last ().ClassName, JavaHost.Calls.Last ().Name));
 		}

@@ -12,8 +12,8 @@ namespace Com.Yandex.Runtime.Internal {
 	[global::Android.Runtime.Register ("com/yandex/runtime/internal/DiskCorruptErrorBinding", DoNotGenerateAcw=true)]
 	public class DiskCorruptErrorBinding : global::Com.Yandex.Runtime.Internal.LocalErrorBinding, global::Com.Yandex.Runtime.Internal.IDiskCorruptError {
 		/// <summary>
-		/// DiskCorruptErrorBinding is a LocalErrorBinding and the base of
-		/// DiskWriteAccessErrorBinding; its own member cache keeps lookups on this class.
+		/// DiskCorruptErrorBinding is a LocalErrorBinding; its own member cache keeps lookups
+		/// on this class.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/runtime/internal/DiskCorruptErrorBinding", typeof (DiskCorruptErrorBinding));
 

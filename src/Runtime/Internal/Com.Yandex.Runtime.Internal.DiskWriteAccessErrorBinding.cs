@@ -10,10 +10,10 @@ namespace Com.Yandex.Runtime.Internal {
 	/// com/yandex/runtime/internal/DiskWriteAccessErrorBinding
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/yandex/runtime/internal/DiskWriteAccessErrorBinding", DoNotGenerateAcw=true)]
-	public class DiskWriteAccessErrorBinding : global::Com.Yandex.Runtime.Internal.DiskCorruptErrorBinding, global::Com.Yandex.Runtime.Internal.IDiskWriteAccessError {
+	public class DiskWriteAccessErrorBinding : global::Com.Yandex.Runtime.Internal.LocalErrorBinding, global::Com.Yandex.Runtime.Internal.IDiskWriteAccessError {
 		/// <summary>
-		/// Derives from DiskCorruptErrorBinding rather than LocalErrorBinding, so it is also
-		/// treated as a disk corrupt error wherever that type is checked.
+		/// Derives from LocalErrorBinding, so it is not treated as a disk corrupt error
+		/// wherever that type is checked.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/yandex/runtime/internal/DiskWriteAccessErrorBinding", typeof (DiskWriteAccessErrorBinding));
 
@@ -63,7 +63,7 @@ namespace Com.Yandex.Runtime.Internal {
 				// A null nativeObject is sent to Java as a null reference.
 				__args [0] = new JniArgumentValue ((nativeObject == null) ? IntPtr.Zero : ((global::Java.Lang.Object) nativeObject).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/yandex/runtime/NativeObject;)V", GetType (), __args);
-				// The handle is bound first, so the base DiskCorruptErrorBinding constructor will
+				// The handle is bound first, so the base LocalErrorBinding constructor will
 				// not create a second Java object.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/yandex/runtime/NativeObject;)V", this, __args);
